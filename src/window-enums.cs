@@ -12,7 +12,7 @@ namespace Gdk {
 		/// 32-bit Windows rather than failing cleanly. The library name ties this binding to the
 		/// Windows build.
 		/// </summary>
-		[System.Runtime.InteropServices.DllImport("libgdk-win32-2.0-0.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+		[DllImport("libgdk-win32-2.0-0.dll", CallingConvention = CallingConvention.Cdecl)]
 		static extern IntPtr gdk_window_object_get_type();
 
 		/// <summary>
@@ -42,7 +42,7 @@ namespace Gdk {
 	}
 
 	internal sealed class WindowAttributesTypeAttribute : GLib.GTypeTypeAttribute {
-		[System.Runtime.InteropServices.DllImport("libgdk-win32-2.0-0.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+		[DllImport("libgdk-win32-2.0-0.dll", CallingConvention = CallingConvention.Cdecl)]
 		static extern IntPtr gdk_window_attributes_type_get_type();
 
 		private static GLib.GType _gtype = new GLib.GType (gdk_window_attributes_type_get_type());
@@ -60,7 +60,7 @@ namespace Gdk {
 	}
 
 	internal sealed class WindowClassAttribute : GLib.GTypeTypeAttribute {
-		[System.Runtime.InteropServices.DllImport("libgdk-win32-2.0-0.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+		[DllImport("libgdk-win32-2.0-0.dll", CallingConvention = CallingConvention.Cdecl)]
 		static extern IntPtr gdk_window_class_get_type();
 
 		private static GLib.GType _gtype = new GLib.GType (gdk_window_class_get_type());
@@ -78,7 +78,7 @@ namespace Gdk {
 	}
 
 	internal sealed class WindowEdgeAttribute : GLib.GTypeTypeAttribute {
-		[System.Runtime.InteropServices.DllImport("libgdk-win32-2.0-0.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+		[DllImport("libgdk-win32-2.0-0.dll", CallingConvention = CallingConvention.Cdecl)]
 		static extern IntPtr gdk_window_edge_get_type();
 
 		private static GLib.GType _gtype = new GLib.GType (gdk_window_edge_get_type());
@@ -96,7 +96,7 @@ namespace Gdk {
 	}
 
 	internal sealed class WindowHintsAttribute : GLib.GTypeTypeAttribute {
-		[System.Runtime.InteropServices.DllImport("libgdk-win32-2.0-0.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+		[DllImport("libgdk-win32-2.0-0.dll", CallingConvention = CallingConvention.Cdecl)]
 		static extern IntPtr gdk_window_hints_get_type();
 
 		private static GLib.GType _gtype = new GLib.GType (gdk_window_hints_get_type());
@@ -114,7 +114,7 @@ namespace Gdk {
 	}
 
 	internal sealed class WindowStateAttribute : GLib.GTypeTypeAttribute {
-		[System.Runtime.InteropServices.DllImport("libgdk-win32-2.0-0.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+		[DllImport("libgdk-win32-2.0-0.dll", CallingConvention = CallingConvention.Cdecl)]
 		static extern IntPtr gdk_window_state_get_type();
 
 		private static GLib.GType _gtype = new GLib.GType (gdk_window_state_get_type());
@@ -132,7 +132,7 @@ namespace Gdk {
 	}
 
 	internal sealed class WindowTypeAttribute : GLib.GTypeTypeAttribute {
-		[System.Runtime.InteropServices.DllImport("libgdk-win32-2.0-0.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+		[DllImport("libgdk-win32-2.0-0.dll", CallingConvention = CallingConvention.Cdecl)]
 		static extern IntPtr gdk_window_type_get_type();
 
 		private static GLib.GType _gtype = new GLib.GType (gdk_window_type_get_type());
@@ -150,7 +150,7 @@ namespace Gdk {
 	}
 
 	internal sealed class WindowTypeHintAttribute : GLib.GTypeTypeAttribute {
-		[System.Runtime.InteropServices.DllImport("libgdk-win32-2.0-0.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+		[DllImport("libgdk-win32-2.0-0.dll", CallingConvention = CallingConvention.Cdecl)]
 		static extern IntPtr gdk_window_type_hint_get_type();
 
 		private static GLib.GType _gtype = new GLib.GType (gdk_window_type_hint_get_type());
